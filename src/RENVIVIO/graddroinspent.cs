@@ -6,8 +6,6 @@ namespace graddroinsp_ {
 
 	using Ramco.VW.RT.Web.Core;
 	using Ramco.VW.RT.Web.Controls;
-	using Ramco.VW.RT.Web.Utility;
-	using Ramco.VW.RT.Web.Exception;
 	using Ramco.VW.RT.State;
 	using System.Xml;
 	using Plf.Ramco.WebCallout.Interface;
