@@ -74,8 +74,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -105,8 +104,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -201,8 +199,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -214,8 +211,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(s, "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1065,8 +1061,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1080,8 +1075,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1095,8 +1089,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1110,8 +1103,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1125,8 +1117,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1140,8 +1131,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1155,8 +1145,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1170,8 +1159,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1185,8 +1173,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1201,8 +1188,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -1215,8 +1201,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex1.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1230,8 +1215,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-                FillMessageObject(s, "ILBO0009", ex1.Message);
+                FillMessageObject("graddroinsplot : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex1.Message);
                 return false;
             }
         }
@@ -1245,8 +1229,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1258,8 +1241,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1270,8 +1252,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1283,8 +1264,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1299,8 +1279,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1314,8 +1293,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1327,8 +1305,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex1.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1341,8 +1318,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0010", ex1.Message);
+                FillMessageObject("graddroinsplot : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1801,8 +1777,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1814,8 +1789,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1828,8 +1802,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1841,8 +1814,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1854,8 +1826,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex1.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1867,8 +1838,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(s, "ILBO0016", ex1.Message);
+                FillMessageObject("graddroinsplot : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1883,8 +1853,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(s, "ILBO0017", ex.Message);
+                FillMessageObject("graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1895,8 +1864,7 @@ namespace graddroinsp_
             }
             catch (Exception ex)
             {
-                string s = "graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(s, "ILBO0017", ex.Message);
+                FillMessageObject("graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1908,8 +1876,7 @@ namespace graddroinsp_
             }
             catch (Exception ex1)
             {
-                string s = "graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(s, "ILBO0017", ex1.Message);
+                FillMessageObject("graddroinsplot : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
