@@ -39,7 +39,7 @@ namespace graddroinsp_.example
             return nExitCode;
         }
 
-        private static void RunScreen(string sScreen, object oCallout, SessionManager ISManagerCurrent)
+        private static void RunScreen(string sScreen, object oCallout, ISessionManager ISManager)
         {
             IIlboCallOut ICallOut = (IIlboCallOut)oCallout;
             IILBO IIlbo = (IILBO)oCallout;
@@ -58,7 +58,6 @@ namespace graddroinsp_.example
             XmlDocument xmlScreen = new XmlDocument();
             xmlScreen.LoadXml("<screen name=\"" + sScreen + "\"><tab name=\"main\"/></screen>");
             XmlNode nodeScreenInfo = xmlScreen.DocumentElement;
-            ISessionManager ISManager = ISManagerCurrent;
             IMessage IMsg = ISManager.GetMessageObject();
             IContext ISMContext = null;
             IScreenObjectLauncher IHandler = null;
@@ -66,7 +65,7 @@ namespace graddroinsp_.example
             VWRequestState reqState = new VWRequestState();
             AsyncCallback cb = null;
 
-            // 1. Open the screen.
+            // Open the screen.
             Say("Constructor_Start", ICallOut.Constructor_Start(ref htContextItems));
             ICallOut.InitializeControls_Start(ref htContextItems); Done("InitializeControls_Start");
             ICallOut.InitializeControls_End(ref htContextItems); Done("InitializeControls_End");
@@ -77,7 +76,7 @@ namespace graddroinsp_.example
             Say("Constructor_After_AddViewInfo", ICallOut.Constructor_After_AddViewInfo(ref htContextItems));
             Say("Constructor_End", ICallOut.Constructor_End(ref htContextItems));
 
-            // 2. Fill the screen.
+            // Fill the screen.
             Say("PreProcess1_Start", ICallOut.PreProcess1_Start(ref htContextItems));
             Say("PreProcess1_End", ICallOut.PreProcess1_End(ref htContextItems));
             Say("PreProcess2_Start", ICallOut.PreProcess2_Start(ref htContextItems));
@@ -98,7 +97,7 @@ namespace graddroinsp_.example
             Say("GetContextValue_Start", ICallOut.GetContextValue_Start(ref sContextName, ref htContextItems));
             Say("GetContextValue_End", ICallOut.GetContextValue_End(ref sContextName, ref htContextItems));
 
-            // 3. Take posted data.
+            // Take posted data.
             ICallOut.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems); Done("UpdateScreenData_Start");
             ICallOut.UpdateScreenData_Inside_SelectCase_TabName(ref sTabName, ref nodeScreenInfo, ref htContextItems); Done("UpdateScreenData_Inside_SelectCase_TabName");
             ICallOut.UpdateScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems); Done("UpdateScreenData_End");
@@ -109,7 +108,7 @@ namespace graddroinsp_.example
             ICallOut.ResetControls_Start(ref htContextItems); Done("ResetControls_Start");
             ICallOut.ResetControls_End(ref htContextItems); Done("ResetControls_End");
 
-            // 4. Run a task.
+            // Run a task.
             Say("PerformTask_Start", ICallOut.PerformTask_Start(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems));
             Say("PerformTask_After_Context", ICallOut.PerformTask_After_Context(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Say("PerformTask_Before_ExecuteService", ICallOut.PerformTask_Before_ExecuteService(sControlID, sEventName, sEventDetails, out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
@@ -124,7 +123,7 @@ namespace graddroinsp_.example
             Say("GetDisplayURL_Start", ICallOut.GetDisplayURL_Start(ref sTabName));
             Say("GetDisplayURL_End", ICallOut.GetDisplayURL_End(ref sTabName));
 
-            // 5. Run the task asynchronously.
+            // Run the task asynchronously.
             Say("BeginPerformTask_Start", ICallOut.BeginPerformTask_Start(cb, reqState, ref htContextItems));
             Say("BeginPerformTask_After_Context", ICallOut.BeginPerformTask_After_Context(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Say("BeginPerformTask_Before_ExecuteService", ICallOut.BeginPerformTask_Before_ExecuteService(cb, reqState, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
@@ -138,7 +137,7 @@ namespace graddroinsp_.example
             Say("EndPerformTask_After_Context", ICallOut.EndPerformTask_After_Context(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Say("EndPerformTask_End", ICallOut.EndPerformTask_End(ar, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
 
-            // 6. A step that failed: the caught exception goes to that step's error handler.
+            // A step that failed: the caught exception goes to that step's error handler.
             Exception exx = new InvalidOperationException("sample failure");
             ICallOut.InitializeControls_ErrHdlr(ref htContextItems, ref exx); Done("InitializeControls_ErrHdlr");
             ICallOut.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref exx); Done("AddViewInfo_ErrHdlr");
@@ -163,7 +162,7 @@ namespace graddroinsp_.example
             Say("EndPerformTask_ErrHdlr", ICallOut.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref exx));
             Say("EndExecuteService_ErrHdlr", ICallOut.EndExecuteService_ErrHdlr(ref ar, ref exx));
 
-            // 7. The old entry points.
+            // The old entry points.
             Say("IILBO.GetControl", IIlbo.GetControl(sControlID));
             Say("IILBO.GetDataItem", IIlbo.GetDataItem(sLinkID, sDataItemName, nInstance));
             Say("IILBO.GetDataItemInstances", IIlbo.GetDataItemInstances(sLinkID, sDataItemName));
@@ -181,7 +180,7 @@ namespace graddroinsp_.example
             IScreenContext.SetContextValue(sContextName, sContextValue); Done("IContext.SetContextValue");
             Say("IContext.GetContextValue", IScreenContext.GetContextValue(sContextName));
 
-            // 8. Report an error.
+            // Report an error.
             ICallOut.FillMessageObject(sScreen + " : PerformTask(sControlID = \"" + sControlID + "\")", "ILBO0009", "sample error of " + sScreen);
             Done("FillMessageObject");
         }
