@@ -20,8 +20,7 @@ namespace graddroinsp_.Tests
             "graddroinspsl", "graddroinspent", "graddroinspsubpm", "graddroinspparam", "graddroinsplot"
         };
 
-        private readonly SessionManager ISManagerCurrent = SessionManager.BeginRequest();
-        private ISessionManager ISManager;
+        private ISessionManager ISManager = SessionManager.BeginRequest();
         private IMessage IMsg;
         private IContext ISMContext = null;
         private IScreenObjectLauncher IHandler = null;
@@ -39,7 +38,6 @@ namespace graddroinsp_.Tests
 
         public CalloutTests()
         {
-            ISManager = ISManagerCurrent;
             IMsg = ISManager.GetMessageObject();
         }
 
